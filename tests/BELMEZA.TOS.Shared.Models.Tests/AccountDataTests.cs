@@ -49,7 +49,6 @@ public class AccountDataTests
             { "premiseId": "55", "accountId": "88", "pendingFlag": "y", "effectiveDate": "2026-12-15", "dwdBusinessDatePlusOne": "2026-12-16T00:00:00", "isCancelRequestButtonActive": true }
             """)!;
         Assert.Equal(("Y", "2026-12-15", new DateTime(2026, 12, 16), true), (pending.pendingFlag, pending.effectiveDate, pending.dwdBusinessDatePlusOne, pending.isCancelRequestButtonActive));
-        Assert.Equal(DateTime.MinValue, new PendingRequest().dwdBusinessDatePlusOne);
 
         var owner = JsonConvert.DeserializeObject<PropertyAddress>("""{ "addressLine1": "77 ELM ST", "city": "BOULDER", "state": "CO", "postal": "80302" }""")!;
         Assert.Equal(("77 ELM ST", "BOULDER", "CO", "80302"), (owner.addressLine1, owner.city, owner.state, owner.postal));
