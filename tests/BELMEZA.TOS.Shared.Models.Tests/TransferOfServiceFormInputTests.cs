@@ -52,10 +52,13 @@ public class TransferOfServiceFormInputTests
         request.BuyerPhoneNumber = "303-555-01";
         request.RequestorEmailAddress = "closer@";
         request.FinalBillMailingAddressData.ZipCode = "8030";
+        request.SellerPhoneNumber = "1 720 555 0199";
 
-        Assert.Equal(new[] { "format is xxxxx or xxxxx-xxxx", Validation.Message.PhoneNumberProperty.Invalid, "Please enter a valid email address." },
+        Assert.Equal(new[] { "format is xxxxx or xxxxx-xxxx", Validation.Message.PhoneNumberProperty.Invalid, Validation.Message.PhoneNumberProperty.Invalid, "Please enter a valid email address." },
             Form.Validate(request));
-        Assert.Equal("30355501", request.BuyerPhoneNumber);
+        Assert.Equal(("30355501", "17205550199"), (request.BuyerPhoneNumber, request.SellerPhoneNumber));
+        request.BuyerPhoneNumber = "1 (303) 555-0142";
+        Assert.Equal("13035550142", request.BuyerPhoneNumber);
     }
 
     [Fact]
@@ -82,5 +85,9 @@ public class TransferOfServiceFormInputTests
         fromPicker.TransferServiceDateTime = null;
         Assert.Equal("", fromPicker.TransferServiceDate);
         Assert.Null(new TransferOfServiceFormInput { TransferServiceDate = "soon" }.TransferServiceDateTime);
+
+        var request = Sample();
+        request.TransferServiceDate = "12-45-2026";
+        Assert.Equal(new[] { "Transfer Service Date is a required" }, Form.Validate(request));
     }
 }

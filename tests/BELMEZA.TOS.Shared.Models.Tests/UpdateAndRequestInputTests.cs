@@ -19,10 +19,12 @@ public class UpdateFormInputTests
     [Fact]
     public void EveryFieldIsRequiredAndThePostalFormatted()
     {
-        Assert.Equal(new[] { "Transfer Date is a required", "Name is a required", "Mailing Address is a required", "Mailing City is a required", "Mailing State is a required", "Mailing Postal is a required" },
+        Assert.Equal(new[] { "Transfer Date is a required", "Transfer Service Date is a required", "Name is a required", "Mailing Address is a required", "Mailing City is a required", "Mailing State is a required", "Mailing Postal is a required" },
             Form.Validate(new UpdateFormInput()));
         var update = new UpdateFormInput { TransferDate = "2026-12-15", Name = "N", MailingAddress = "A", MailingCity = "C", MailingState = "CO", MailingPostal = "80302-12" };
         Assert.Equal(new[] { "format is xxxxx or xxxxx-xxxx" }, Form.Validate(update));
+        update = new UpdateFormInput { TransferDate = "12-45-2026", Name = "N", MailingAddress = "A", MailingCity = "C", MailingState = "CO", MailingPostal = "80302" };
+        Assert.Equal(new[] { "Transfer Service Date is a required" }, Form.Validate(update));
     }
 }
 

@@ -52,7 +52,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
         [JsonProperty("transferServiceDate")]
         public string TransferServiceDate { get {
                 return (!string.IsNullOrEmpty(_pendingtransferservicedate)) ? 
-                    DateTime.Parse(_pendingtransferservicedate).ToString("MM-dd-yyyy") :
+                    (DateTime.TryParse(_pendingtransferservicedate, out var date) ? date.ToString("MM-dd-yyyy") : string.Empty) :
                     _pendingtransferservicedate;
             } set { _pendingtransferservicedate = value; } }
         public DateTime? TransferServiceDateTime { get {
@@ -126,7 +126,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
             get
             {
                 var numbers = (!string.IsNullOrEmpty(_buyerphonenumber)) ? Regex.Replace(_buyerphonenumber, "[\\D]", string.Empty) : string.Empty; ;
-                return (numbers.Length != 10 && numbers.Length <= 10) ? numbers : $"{numbers.Substring(0, 3)}-{numbers.Substring(3, 3)}-{numbers.Substring(6, 4)}";
+                return (numbers.Length != 10) ? numbers : $"{numbers.Substring(0, 3)}-{numbers.Substring(3, 3)}-{numbers.Substring(6, 4)}";
             }
             set
             {
@@ -157,7 +157,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
             get
             {
                 var numbers = (!string.IsNullOrEmpty(_sellerphonenumber)) ? Regex.Replace(_sellerphonenumber, "[\\D]", string.Empty) : string.Empty; ;
-                return (numbers.Length != 10 && numbers.Length <= 10) ? numbers : $"{numbers.Substring(0, 3)}-{numbers.Substring(3, 3)}-{numbers.Substring(6, 4)}";
+                return (numbers.Length != 10) ? numbers : $"{numbers.Substring(0, 3)}-{numbers.Substring(3, 3)}-{numbers.Substring(6, 4)}";
             }
             set
             {

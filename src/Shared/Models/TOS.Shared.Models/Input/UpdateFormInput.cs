@@ -9,10 +9,10 @@ namespace BELMEZA.TOS.Shared.Models.Input
         [Display(Name = "Transfer Date")]
         [JsonProperty("transferDate")]
         public string TransferDate { get; set; }
-        [Required(ErrorMessage = "Transfer Service Date is a required")]
         [Display(Name = "Transfer Service Date")]
         [JsonIgnore]
         private DateTime? _transferServiceDateTime;
+        [Required(ErrorMessage = "Transfer Service Date is a required")]
         public DateTime? TransferServiceDateTime
         {
             get
