@@ -79,7 +79,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
                 if (!string.IsNullOrEmpty(_lastbilldate))
                 {
                     DateTime dt;
-                    _lastbilldate = DateTime.TryParse(_lastbilldate, out dt) ? dt.ToString("MM-dd-yyyy") : _lastbilldate;
+                    _lastbilldate = DateTime.TryParse(_lastbilldate, out dt) ? dt.ToString(Constants.Format.Date.MM_dd_yyyy) : _lastbilldate;
                 }
 
                 return _lastbilldate;
@@ -98,7 +98,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
                 if (!string.IsNullOrEmpty(_lastbilldue))
                 {
                     DateTime dt;
-                    _lastbilldue = DateTime.TryParse(_lastbilldue, out dt) ? dt.ToString("MM-dd-yyyy") : _lastbilldue;
+                    _lastbilldue = DateTime.TryParse(_lastbilldue, out dt) ? dt.ToString(Constants.Format.Date.MM_dd_yyyy) : _lastbilldue;
                 }
 
                 return _lastbilldue;
@@ -127,7 +127,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
                 if (!string.IsNullOrEmpty(_nextbilldate2))
                 {
                     DateTime dt;
-                    _nextbilldate2 = DateTime.TryParse(_nextbilldate2, out dt) ? dt.ToString("MM-dd-yyyy") : _nextbilldate2;
+                    _nextbilldate2 = DateTime.TryParse(_nextbilldate2, out dt) ? dt.ToString(Constants.Format.Date.MM_dd_yyyy) : _nextbilldate2;
                 }
 
                 return _nextbilldate2;
@@ -146,7 +146,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
                 if (!string.IsNullOrEmpty(_higheststartdate))
                 {
                     DateTime dt;
-                    _higheststartdate = DateTime.TryParse(_higheststartdate, out dt) ? dt.ToString("MM-dd-yyyy") : _higheststartdate;
+                    _higheststartdate = DateTime.TryParse(_higheststartdate, out dt) ? dt.ToString(Constants.Format.Date.MM_dd_yyyy) : _higheststartdate;
                 }
 
                 return _higheststartdate;
@@ -165,7 +165,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
                 if (!string.IsNullOrEmpty(_highestenddate))
                 {
                     DateTime dt;
-                    _highestenddate = DateTime.TryParse(_highestenddate, out dt) ? dt.ToString("MM-dd-yyyy") : _highestenddate;
+                    _highestenddate = DateTime.TryParse(_highestenddate, out dt) ? dt.ToString(Constants.Format.Date.MM_dd_yyyy) : _highestenddate;
                 }
 
                 return _highestenddate;
@@ -234,7 +234,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
                 if (!string.IsNullOrEmpty(_pendingdate))
                 {
                     DateTime dt;
-                    _pendingdate = DateTime.TryParse(_pendingdate, out dt) ? dt.ToString("MM-dd-yyyy") : _pendingdate;
+                    _pendingdate = DateTime.TryParse(_pendingdate, out dt) ? dt.ToString(Constants.Format.Date.MM_dd_yyyy) : _pendingdate;
                 }
 
                 return _pendingdate;

@@ -95,7 +95,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
         ///</summary>
         [JsonProperty("zipCode")]
         [Required(ErrorMessage = "ZipCode is a required")]
-        [RegularExpression("^\\d{5}(?:[-\\s]\\d{4})?$", ErrorMessage = "format is xxxxx or xxxxx-xxxx")]
+        [RegularExpression(Constants.Validation.RegularExpression.PostalCode, ErrorMessage = "format is xxxxx or xxxxx-xxxx")]
         [Display(Name = "ZipCode")]
         public string ZipCode
         {

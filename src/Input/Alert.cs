@@ -18,7 +18,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
         {
             get
             {
-                return !string.IsNullOrEmpty(_effectivedate) && _effectivedate.Length == 10 ? DateTime.Parse(_effectivedate).ToString("MM-dd-yyyy") : _effectivedate;
+                return !string.IsNullOrEmpty(_effectivedate) && _effectivedate.Length == 10 ? DateTime.Parse(_effectivedate).ToString(Constants.Format.Date.MM_dd_yyyy) : _effectivedate;
             }
 
             set { _effectivedate = value; }

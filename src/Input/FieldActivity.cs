@@ -42,7 +42,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
                 if (!string.IsNullOrEmpty(_scheduleddatetime))
                 {
                     DateTime dt;
-                    _scheduleddatetime = DateTime.TryParse(_scheduleddatetime, out dt) ? dt.ToString("MM-dd-yyyy") : _scheduleddatetime;
+                    _scheduleddatetime = DateTime.TryParse(_scheduleddatetime, out dt) ? dt.ToString(Constants.Format.Date.MM_dd_yyyy) : _scheduleddatetime;
                 }
 
                 return _scheduleddatetime;

@@ -14,7 +14,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
         ///</summary>
         [Required(ErrorMessage = "Email address is required")]
         [MaxLength(75, ErrorMessage = "Email address must be entered and less than 75 characters.")]
-        [RegularExpression(@"^([\w-\.]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([\w-]+\.)+))([a-zA-Z]{2,4}|[0-9]{1,3})(\]?)$", ErrorMessage = "Email address must be valid and less than 75 characters.")]
+        [RegularExpression(Constants.Validation.RegularExpression.Email, ErrorMessage = "Email address must be valid and less than 75 characters.")]
         [Display(Name = "Email Address")]
         public string EmailAddress { get; set; }
     }

@@ -31,7 +31,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
                 if(!string.IsNullOrEmpty(_startdate))
                 {
                     DateTime z;
-                    _startdate = (DateTime.TryParse(_startdate, out z) == true) ? z.ToString("MM-dd-yyyy") : _startdate;
+                    _startdate = (DateTime.TryParse(_startdate, out z) == true) ? z.ToString(Constants.Format.Date.MM_dd_yyyy) : _startdate;
                 }
                 return _startdate;
             } 
@@ -45,7 +45,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
                 if (!string.IsNullOrEmpty(_enddatedc))
                 {
                     DateTime z;
-                    _enddatedc = (DateTime.TryParse(_enddatedc, out z) == true && z != DateTime.MinValue) ? z.ToString("MM-dd-yyyy") : _enddatedc;
+                    _enddatedc = (DateTime.TryParse(_enddatedc, out z) == true && z != DateTime.MinValue) ? z.ToString(Constants.Format.Date.MM_dd_yyyy) : _enddatedc;
                 }
                 return _enddatedc;
             } set { _enddatedc = value; } }

@@ -52,7 +52,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
         [JsonProperty("transferServiceDate")]
         public string TransferServiceDate { get {
                 return (!string.IsNullOrEmpty(_pendingtransferservicedate)) ? 
-                    (DateTime.TryParse(_pendingtransferservicedate, out var date) ? date.ToString("MM-dd-yyyy") : string.Empty) :
+                    (DateTime.TryParse(_pendingtransferservicedate, out var date) ? date.ToString(Format.Date.MM_dd_yyyy) : string.Empty) :
                     _pendingtransferservicedate;
             } set { _pendingtransferservicedate = value; } }
         public DateTime? TransferServiceDateTime { get {
