@@ -30,8 +30,8 @@ namespace BELMEZA.TOS.Shared.Models.Input
             {
                 if(!string.IsNullOrEmpty(_startdate))
                 {
-                    DateTime z;
-                    _startdate = (DateTime.TryParse(_startdate, out z) == true) ? z.ToString(Constants.Format.Date.MM_dd_yyyy) : _startdate;
+                    DateTime dt;
+                    _startdate = (DateTime.TryParse(_startdate, out dt) == true) ? dt.ToString(Constants.Format.Date.MM_dd_yyyy) : _startdate;
                 }
                 return _startdate;
             } 
@@ -44,8 +44,8 @@ namespace BELMEZA.TOS.Shared.Models.Input
         public string endDateDc { get {
                 if (!string.IsNullOrEmpty(_enddatedc))
                 {
-                    DateTime z;
-                    _enddatedc = (DateTime.TryParse(_enddatedc, out z) == true && z != DateTime.MinValue) ? z.ToString(Constants.Format.Date.MM_dd_yyyy) : _enddatedc;
+                    DateTime dt;
+                    _enddatedc = (DateTime.TryParse(_enddatedc, out dt) == true && dt != DateTime.MinValue) ? dt.ToString(Constants.Format.Date.MM_dd_yyyy) : _enddatedc;
                 }
                 return _enddatedc;
             } set { _enddatedc = value; } }

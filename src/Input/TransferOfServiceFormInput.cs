@@ -58,10 +58,10 @@ namespace BELMEZA.TOS.Shared.Models.Input
         public DateTime? TransferServiceDateTime { get {
                 if(_transferServiceDateTime == null && !string.IsNullOrEmpty(_pendingtransferservicedate))
                 {
-                    DateTime z;                
-                    if(DateTime.TryParse(_pendingtransferservicedate, out z))
+                    DateTime dt;                
+                    if(DateTime.TryParse(_pendingtransferservicedate, out dt))
                     {
-                        _transferServiceDateTime = z;
+                        _transferServiceDateTime = dt;
                     }
                 }
                 return _transferServiceDateTime;
@@ -125,7 +125,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
         {
             get
             {
-                var numbers = (!string.IsNullOrEmpty(_buyerphonenumber)) ? Regex.Replace(_buyerphonenumber, "[\\D]", string.Empty) : string.Empty; ;
+                var numbers = (!string.IsNullOrEmpty(_buyerphonenumber)) ? Regex.Replace(_buyerphonenumber, "[\\D]", string.Empty) : string.Empty;
                 return (numbers.Length != 10) ? numbers : $"{numbers.Substring(0, 3)}-{numbers.Substring(3, 3)}-{numbers.Substring(6, 4)}";
             }
             set
@@ -156,7 +156,7 @@ namespace BELMEZA.TOS.Shared.Models.Input
         {
             get
             {
-                var numbers = (!string.IsNullOrEmpty(_sellerphonenumber)) ? Regex.Replace(_sellerphonenumber, "[\\D]", string.Empty) : string.Empty; ;
+                var numbers = (!string.IsNullOrEmpty(_sellerphonenumber)) ? Regex.Replace(_sellerphonenumber, "[\\D]", string.Empty) : string.Empty;
                 return (numbers.Length != 10) ? numbers : $"{numbers.Substring(0, 3)}-{numbers.Substring(3, 3)}-{numbers.Substring(6, 4)}";
             }
             set

@@ -19,10 +19,10 @@ namespace BELMEZA.TOS.Shared.Models.Input
             {
                 if (_transferServiceDateTime == null && !string.IsNullOrEmpty(TransferDate))
                 {
-                    DateTime z;
-                    if (DateTime.TryParse(TransferDate, out z))
+                    DateTime dt;
+                    if (DateTime.TryParse(TransferDate, out dt))
                     {
-                        _transferServiceDateTime = z;
+                        _transferServiceDateTime = dt;
                     }
                 }
                 return _transferServiceDateTime;
